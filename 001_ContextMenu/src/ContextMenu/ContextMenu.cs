@@ -123,7 +123,7 @@ namespace ContextMenu {
   /// </summary>
   public class Program {
     static void Main(string[] args) {
-      string path = Directory.GetParent(Application.ExecutablePath) + "\\Picturez.exe";
+      string path = Path.Combine(Directory.GetParent(Application.ExecutablePath).FullName, "Picturez.exe");
       if (args.Length != 0 && args[0] == "Remove") {
         // format list to remove format-specific reg entries from
         string[] formats = { ".bmp", ".png", ".tiff", ".tif", ".jpg", ".jpeg", ".wmf", ".emf", ".gif" };
