@@ -336,6 +336,7 @@ namespace Picturez {
                     saveConfigToolStripMenuItem.PerformClick();
                     return;
                 }
+                Current.Name = tmpConfigName;
                 configs.Remove(Current);
             }
             else {
@@ -489,12 +490,12 @@ namespace Picturez {
                 }
                 else {
                     isWrong = true;
-                    text = (text + image.Remove(0, image.LastIndexOf('\\') + 1)) + "\n";
+                    text = (text + image.Remove(0, image.LastIndexOf(Path.DirectorySeparatorChar) + 1)) + "\n";
                 }
             }
             //adding the filename to the listbox.items
             foreach (string imagePath in images) {
-                ImagesKryptonListBox.Items.Add(imagePath.Remove(0, imagePath.LastIndexOf('\\') + 1));
+                ImagesKryptonListBox.Items.Add(imagePath.Remove(0, imagePath.LastIndexOf(Path.DirectorySeparatorChar) + 1));
             }
 
             WindowState = FormWindowState.Normal;

@@ -193,8 +193,8 @@ namespace Picturez
                     SaveFastcutToolStripMenuItem.PerformClick();
                     return;
                 }
-                fastcuts.Remove(Current);
                 Current.Name = tmpFastcutName;
+                fastcuts.Remove(Current);
             }
             else
             {

@@ -26,7 +26,7 @@ namespace Picturez
             InitializeComponent();
             this.watch = new Stopwatch();
             this.watch.Start();
-            Name = caption;
+            Text = caption;
             this.label.Text = label;
             this.btnOK.Text = okButton;
             this.btnCancel.Text = cancelButton;
