@@ -226,7 +226,12 @@ namespace Picturez {
                     }
 
                     foreach (PropertyItem prop in propItems) {
-                        la2.SetPropertyItem(prop);
+                        try {
+                            la2.SetPropertyItem(prop);
+                        }
+                        catch (NotSupportedException) {
+                            //libgdiplus (Mono) takes no property items on a bitmap made in memory
+                        }
                     }
                     
                     if (format == ImageFormat.Jpeg) {
