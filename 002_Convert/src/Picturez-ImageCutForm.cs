@@ -390,11 +390,11 @@ namespace Picturez
             float height = float.Parse(ratio.Substring(ratio.LastIndexOf(' '), ratio.Length - ratio.LastIndexOf(' ')));
             if (isLandScapeFormat)
             {
-                imageCut.Ratio = width/height;
+                imageCut.Ratio = height/width;
             }
             else
             {
-                imageCut.Ratio = height/width;
+                imageCut.Ratio = width/height;
             }
             imageCut.MoveSlider(0, Slider.Left);
         }
@@ -455,6 +455,7 @@ namespace Picturez
 
             ResetSlidersAndValues();
 
+            Current.Rotation = (int)RotationNumericUpDown.Value;
             RotationNumericUpDown.Value = fc.Rotation;
 
             if ((imageCut.OriginalWidth - imageCut.MinSizeOfImage < fc.Right + fc.Left) ||
