@@ -53,8 +53,9 @@ namespace SBIP.Forms {
         public int MinSizeOfImage { get { return 10; } }
 
         //sizes the control: the image scaled to fit, with DistanceToImage around it
+        //(the form has room for maxWidth x maxHeight plus one DistanceToImage, so the image gets one less)
         public void Initialize() {
-            scale = Math.Min(maxWidth / image.Width, maxHeight / image.Height);
+            scale = Math.Min((maxWidth - DistanceToImage) / image.Width, (maxHeight - DistanceToImage) / image.Height);
             int w = (int)(image.Width * scale);
             int h = (int)(image.Height * scale);
             scaled = new Bitmap(w, h);
