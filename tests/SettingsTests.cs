@@ -62,6 +62,7 @@ namespace Picturez.Tests {
             Assert.Equal(new[] { 1, 2, 3, 4, 900 }, new[] { f.Left, f.Right, f.Top, f.Bottom, f.Rotation });
             loaded.Remove("border");
             Assert.False(loaded.Exists("border"));
+            Assert.Equal("", loaded.Current.Name);
         }
 
         [Fact]

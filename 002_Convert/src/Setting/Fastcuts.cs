@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Xml.Serialization;
 
 namespace Picturez {
 
@@ -12,7 +13,15 @@ namespace Picturez {
             All = new List<Fastcut>();
         }
 
+        //the window starts uncut and unturned, so only the name of the current one is saved
+        [XmlIgnore]
         public Fastcut Current { get; set; }
+
+        public string CurrentName {
+            get { return Current.Name; }
+            set { Current = new Fastcut { Name = value }; }
+        }
+
         public List<Fastcut> All { get; set; }
 
         //the stored fastcut of this name or null
@@ -28,13 +37,17 @@ namespace Picturez {
             All.Insert(0, fastcut);
         }
 
+        //Options > Use fastcut loads the current one by its name: a removed one can no longer be used
         public void Remove(string name) {
-            All.RemoveAll(f => f.Name == name);
+            Remove(new Fastcut { Name = name });
+            if (Current.Name == name) {
+                Current.Name = "";
+            }
         }
 
         //removes the stored one of the same name
         public void Remove(Fastcut fastcut) {
-            Remove(fastcut.Name);
+            All.RemoveAll(f => f.Name == fastcut.Name);
         }
     }
 }
