@@ -49,6 +49,11 @@ namespace ComponentFactory.Krypton.Toolkit {
         public PaletteContent StateCommon { get; } = new PaletteContent();
         public PaletteContent StateDisabled { get; } = new PaletteContent();
         public PaletteContent StateNormal { get; } = new PaletteContent();
+
+        protected override void OnRightToLeftChanged(EventArgs e) {
+            base.OnRightToLeftChanged(e);
+            Values.Show();
+        }
     }
 
     public class KryptonLinkLabel : LinkLabel {

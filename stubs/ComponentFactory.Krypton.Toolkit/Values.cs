@@ -42,8 +42,18 @@ namespace ComponentFactory.Krypton.Toolkit {
         }
 
         //the plain control shows both texts (Control.Text is not hidden by the Krypton controls' Text)
-        private void Show() {
-            owner.Text = extraText.Length == 0 ? text : text + "\n" + extraText;
+        internal void Show() {
+            string shown = owner.RightToLeft == RightToLeft.Yes ? RightToLeftOrder(text) : text;
+            owner.Text = extraText.Length == 0 ? shown : shown + "\n" + extraText;
+        }
+
+        //Windows lays out ":Left" in a right-to-left label as "Left:", Mono draws it as it is
+        private static string RightToLeftOrder(string s) {
+            int n = 0;
+            while (n < s.Length && !char.IsLetterOrDigit(s[n])) {
+                n++;
+            }
+            return s.Substring(n) + s.Substring(0, n);
         }
     }
 
