@@ -24,7 +24,7 @@ namespace Picturez {
             ":New",                                     //11
             "Any",                                      //12
             "Save fastcut",                             //13
-            "Name of the fastcut:",                     //14
+            "Name:",                                    //14
             "Cancel",                                   //15
             "Save fastcut",                             //16
             "&File",                                    //17
@@ -72,7 +72,7 @@ namespace Picturez {
             ":Neu",                                     //11
             "Egal",                                     //12
             "Fastcut speichern",                        //13
-            "Name des Fastcuts:",                       //14
+            "Name:",                                    //14
             "Abbrechen",                                //15
             "Fastcut speichern",                        //16
             "&Datei",                                   //17
@@ -81,7 +81,7 @@ namespace Picturez {
             "Schließen",                                //20
             "Fastcut entfernen",                        //21
             "Einstellungen",                            //22
-            "Schnellcut nutzen",                        //23
+            "Fastcut nutzen",                           //23
             "Fastcuts",                                 //24
             "Fastcut laden",                            //25
             "Linienstärke der Slider",                  //26

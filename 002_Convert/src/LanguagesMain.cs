@@ -39,7 +39,7 @@ namespace Picturez {
             "Deutsch",                                  //27
             "&Configurations",                          //28
             "Save config",                              //29
-            "Name of the configuration:",               //30
+            "Name:",                                    //30
             "Cancel",                                   //31
             "Overwrite configuration",                  //32
             "A configuration with this name already exists. Do you want to overwrite it?", //33
@@ -92,7 +92,7 @@ namespace Picturez {
             "English",                                  //27
             "&Konfigurationen",                         //28
             "Konfiguration speichern",                  //29
-            "Name der Konfiguration:",                  //30
+            "Name:",                                    //30
             "Abbrechen",                                //31
             "Konfiguration überschreiben",              //32
             "Eine Konfiguration mit diesem Namen existiert bereits. Möchten Sie sie überschreiben?", //33

@@ -109,7 +109,7 @@ namespace Picturez {
             InfoForm info = new InfoForm("Picturez", typeof(Program).Assembly.GetName().Version.ToString(3),
                                          File.GetLastWriteTime(ProgramExe).ToShortDateString(), "", "",
                                          "http://code.google.com/p/picturez/", icon);
-            info.ShowDialog();
+            info.Show();
         }
 
         private static string XmlFile(Type objectType) {
