@@ -85,7 +85,6 @@ namespace Picturez
             {
                 language.Text = LanguagesImageCut.English;
             }
-            SetStrings();
 
             Height = SystemInformation.PrimaryMonitorSize.Height - TaskbarHeight;
             Width = SystemInformation.PrimaryMonitorSize.Width;
@@ -100,6 +99,7 @@ namespace Picturez
             image = NewBitmapFromPath();
 
             CalcWindowSize();
+            SetStrings();
 
             isComboBoxTextChangedEventSetted = true;
         }
