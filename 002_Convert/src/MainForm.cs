@@ -252,7 +252,7 @@ namespace Picturez {
 
         //closes the app
         private void CloseToolStripMenuItemClick(object sender, EventArgs e) {
-            Dispose();
+            Close();
             Program.ReduceMemoryUsage();
         }
 

@@ -48,7 +48,7 @@ namespace Picturez {
             List<string> paths = new List<string>();
             if (args.Length == 2 && args[1] == "dir.frank") {
                 //all images of a folder ("Convert with Picturez" on a folder)
-                foreach (string file in Directory.GetFiles(args[0])) {
+                foreach (string file in Directory.GetFiles(Path.GetFullPath(args[0]))) {
                     if (IsImage(Path.GetExtension(file).ToLower())) {
                         paths.Add(file);
                     }
@@ -67,7 +67,7 @@ namespace Picturez {
                 }
                 catch (Exception) {
                     Application.Run(new MainForm(paths));
-                    //File > Close only disposes the form and the pipe listener would keep the process alive
+                    //the pipe listener thread would keep the process alive
                     Environment.Exit(0);
                 }
                 using (StreamWriter sw = new StreamWriter(pipe)) {
