@@ -40,7 +40,7 @@ namespace Picturez.Tests {
         [Fact]
         public void RatioGivesFourToThreeCut() {
             ImageCut cut = NewCut(200, 200);
-            cut.Ratio = 4f / 3;
+            cut.Ratio = 3f / 4;
 
             cut.MoveSlider(0, Slider.Left);
             Assert.Equal(200, cut.ActualWidth);

@@ -390,11 +390,11 @@ namespace Picturez
             float height = float.Parse(ratio.Substring(ratio.LastIndexOf(' '), ratio.Length - ratio.LastIndexOf(' ')));
             if (isLandScapeFormat)
             {
-                imageCut.Ratio = height/width;
+                imageCut.Ratio = width/height;
             }
             else
             {
-                imageCut.Ratio = width/height;
+                imageCut.Ratio = height/width;
             }
             imageCut.MoveSlider(0, Slider.Left);
         }

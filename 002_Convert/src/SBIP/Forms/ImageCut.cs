@@ -37,7 +37,7 @@ namespace SBIP.Forms {
         public byte LineStrength { get; set; }
         public Color ColorRolloverSlider { get; set; }
 
-        //width / height of the cut, 0 for a free cut
+        //height / width of the cut, 0 for a free cut
         public float Ratio { get; set; }
 
         public int LeftPosition { get { return left; } }
@@ -98,15 +98,15 @@ namespace SBIP.Forms {
         //the moved side keeps its size (as far as the image allows), the other side follows
         private void KeepRatio(Slider slider) {
             if (slider == Slider.Left || slider == Slider.Right) {
-                int w = Clamp(right - left, (int)Math.Ceiling(MinSizeOfImage * Math.Max(1, Ratio)),
-                              Math.Min(OriginalWidth, (int)(OriginalHeight * Ratio)));
+                int w = Clamp(right - left, (int)Math.Ceiling(MinSizeOfImage * Math.Max(1, 1 / Ratio)),
+                              Math.Min(OriginalWidth, (int)(OriginalHeight / Ratio)));
                 Place(ref left, ref right, w, slider == Slider.Right, OriginalWidth);
-                Place(ref top, ref bottom, (int)Math.Round(w / Ratio), true, OriginalHeight);
+                Place(ref top, ref bottom, (int)Math.Round(w * Ratio), true, OriginalHeight);
             } else {
-                int h = Clamp(bottom - top, (int)Math.Ceiling(MinSizeOfImage * Math.Max(1, 1 / Ratio)),
-                              Math.Min(OriginalHeight, (int)(OriginalWidth / Ratio)));
+                int h = Clamp(bottom - top, (int)Math.Ceiling(MinSizeOfImage * Math.Max(1, Ratio)),
+                              Math.Min(OriginalHeight, (int)(OriginalWidth * Ratio)));
                 Place(ref top, ref bottom, h, slider == Slider.Bottom, OriginalHeight);
-                Place(ref left, ref right, (int)Math.Round(h * Ratio), true, OriginalWidth);
+                Place(ref left, ref right, (int)Math.Round(h / Ratio), true, OriginalWidth);
             }
         }
 
