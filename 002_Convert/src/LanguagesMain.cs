@@ -56,7 +56,7 @@ namespace Picturez {
             " has been saved.",                         //44
             " has been removed.",                       //45
             "Advanced Properties",                      //46
-            "Picturez is up to date. Do you want to visit the Picturez website?", //47
+            "A new version of Picturez is on the Picturez website. Do you want to visit it now?", //47
             "Picturez",                                 //48
             "Remove config"                             //49
         };
@@ -109,7 +109,7 @@ namespace Picturez {
             " wurde gespeichert.",                      //44
             " wurde entfernt.",                         //45
             "Erweiterte Einstellungen",                 //46
-            "Picturez ist aktuell. Möchten Sie die Picturez-Webseite besuchen?", //47
+            "Eine neue Version von Picturez ist auf der Picturez-Webseite. Möchten Sie sie jetzt besuchen?", //47
             "Picturez",                                 //48
             "Konfiguration entfernen"                   //49
         };
