@@ -102,6 +102,7 @@ namespace ContextMenu {
           // Remove Convert & Edit With Picturez -- old Edit With Picturez
           rk = Registry.ClassesRoot.OpenSubKey(tmp + menuOption + "\\Command");
           if (rk != null) { // exists in reg
+            rk.Close();
             // so remove
             Registry.ClassesRoot.DeleteSubKey(tmp + menuOption + "\\Command");
             Registry.ClassesRoot.DeleteSubKey(tmp + menuOption);
