@@ -2,6 +2,8 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Picturez.Tests {
@@ -77,6 +79,36 @@ namespace Picturez.Tests {
             Assert.True(ImageConverter.ConvertTo(ImageFormat.Png, png, false, 100, true));
             Assert.True(File.Exists(Path.Combine(dir, "name_1.png")));
             Assert.True(File.Exists(png));
+        }
+
+        //Core reports a failed file in a message box: it is closed as the user would close it
+        private static bool AnsweringTheErrorBox(Func<bool> convert) {
+            using (Timer timer = new Timer { Interval = 100 }) {
+                timer.Tick += (sender, e) => {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) {
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                return convert();
+            }
+        }
+
+        [Fact]
+        public void AFailedSaveKeepsTheOriginalThatWasToBeDeleted() {
+            string png = MakePng("kept.png", 20, 10);
+            string output = Path.Combine(dir, "out");
+            File.WriteAllText(output, "a file where the output folder should be");
+
+            Assert.False(AnsweringTheErrorBox(() => ImageConverter.ConvertTo(ImageFormat.Jpeg, png, output + @"\" + "kept.png", 90, true, true)));
+            Assert.True(File.Exists(png));
+        }
+
+        [Fact]
+        public void ANewNameWithoutExtensionGetsTheFormatsExtension() {
+            string png = MakePng("photo.png", 20, 10);
+            Assert.True(ImageConverter.ConvertTo(ImageFormat.Bmp, png, Path.Combine(dir, "copy"), 100, false, true));
+            Assert.Equal(new Size(20, 10), SizeOf(Path.Combine(dir, "copy.bmp")));
         }
 
         [Fact]

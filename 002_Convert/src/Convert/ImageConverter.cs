@@ -75,7 +75,7 @@ namespace Picturez {
         public static void SetColorPaletteToGray(Bitmap bitmap) {
             ColorPalette palette = bitmap.Palette;
 
-            for (int i = 0; i < 256; i++) {
+            for (int i = 0; i < palette.Entries.Length; i++) {
                 palette.Entries[i] = Color.FromArgb(i, i, i);
             }
 
@@ -195,21 +195,27 @@ namespace Picturez {
 
                     if (IsColorImage(la2.PixelFormat)) {
                         // create new image with desired size and same pixel format as source
-                        la2 = CloneBitmap(la2, width, height, la2.PixelFormat, highquality);
+                        using (Bitmap cropped = la2) {
+                            la2 = CloneBitmap(cropped, width, height, cropped.PixelFormat, highquality);
+                        }
                     }
                     else {
-                        la2 = new Bitmap(la2);
-                        la2 = CloneBitmap(la2, width, height, la2.PixelFormat, highquality);
-                        la2 = ARGBTo8Bit(la2);
+                        using (Bitmap cropped = la2)
+                        using (Bitmap argb = new Bitmap(cropped))
+                        using (Bitmap resized = CloneBitmap(argb, width, height, argb.PixelFormat, highquality)) {
+                            la2 = ARGBTo8Bit(resized);
+                        }
                     }
 
                     Program.ReduceMemoryUsage();
 
-                    newFile = newFile.Substring(0,newFile.LastIndexOf('.') + 1) + format.ToString().Replace("Jpeg", "jpg").ToLower();
+                    newFile = System.IO.Path.ChangeExtension(newFile, format.ToString().Replace("Jpeg", "jpg").ToLower());
 
-                    if (newFile.ToLower() != originalFile.ToLower()) {
+                    //the original is deleted once the new file is written
+                    bool deleteOriginal = false;
+                    if (newFile.Replace('\\', '/').ToLower() != originalFile.Replace('\\', '/').ToLower()) {
                         if (overwrite) {
-                            System.IO.File.Delete(originalFile);
+                            deleteOriginal = true;
                         }
                     }
                     else {
@@ -241,6 +247,10 @@ namespace Picturez {
                     }
 
                     la2.Dispose();
+
+                    if (deleteOriginal) {
+                        System.IO.File.Delete(originalFile);
+                    }
                 }
             }
             catch (Exception exp) {
