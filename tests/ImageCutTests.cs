@@ -1,4 +1,8 @@
 using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
 using SBIP.Forms;
 using Xunit;
 
@@ -49,6 +53,51 @@ namespace Picturez.Tests {
             cut.MoveSlider(-40, Slider.Right);
             Assert.Equal(160, cut.ActualWidth);
             Assert.Equal(120, cut.ActualHeight);
+        }
+
+        [Fact]
+        public void SaveAfterARotationWritesTheFilesFormat() {
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".jpg");
+            using (var image = new Bitmap(40, 30)) {
+                image.Save(file, ImageFormat.Jpeg);
+            }
+            try {
+                using (var form = new ImageCutForm(file)) {
+                    Field<NumericUpDown>(form, "RotationNumericUpDown").Value = 900;
+                    Field<ToolStripMenuItem>(form, "saveToolStripMenuItem").PerformClick();
+                }
+                using (var saved = new Bitmap(file)) {
+                    Assert.Equal(ImageFormat.Jpeg, saved.RawFormat);
+                    Assert.Equal(new Size(30, 40), saved.Size);
+                }
+            }
+            finally {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void AGifOfFewColoursIsRotatedAndCut() {
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".gif");
+            using (var image = new Bitmap(40, 30)) {
+                image.Save(file, ImageFormat.Gif);
+            }
+            try {
+                using (var form = new ImageCutForm(file)) {
+                    //the OK button, as Enter calls it
+                    typeof(ImageCutForm).GetMethod("ButtonOkClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                                        .Invoke(form, new object[] { null, null });
+                    Field<NumericUpDown>(form, "RotationNumericUpDown").Value = 900;
+                    Assert.Equal("30 x 40", Field<Control>(form, "mLabel_origDimension").Text);
+                }
+            }
+            finally {
+                File.Delete(file);
+            }
+        }
+
+        private static T Field<T>(ImageCutForm form, string name) {
+            return (T)typeof(ImageCutForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Linq;
 using Xunit;
 
 namespace Picturez.Tests {
@@ -40,12 +41,14 @@ namespace Picturez.Tests {
         }
 
         [Fact]
-        public void Rotate8bppStays8bpp() {
+        public void Rotate8bppStays8bppWithTheSourcesPalette() {
             var source = new Bitmap(4, 3, PixelFormat.Format8bppIndexed);
+            ImageConverter.SetColorPaletteToGray(source);
 
             Bitmap result = new RotateBilinear(30, false).Apply(source);
 
             Assert.Equal(PixelFormat.Format8bppIndexed, result.PixelFormat);
+            Assert.Equal(source.Palette.Entries.Select(c => c.ToArgb()), result.Palette.Entries.Select(c => c.ToArgb()));
         }
     }
 }

@@ -4,6 +4,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Globalization;
+using System.IO;
 using System.Windows.Forms;
 using SBIP.Forms;
 
@@ -34,6 +35,9 @@ namespace Picturez
 
         private Bitmap image;
 
+        //the format of the file at path, that File > Save writes
+        private ImageFormat format;
+
         private ImageCut imageCut;
 
         private LanguagesImageCut language;
@@ -58,7 +62,7 @@ namespace Picturez
 
         public ImageCutForm(string path)
         {
-            string extension = path.Substring(path.LastIndexOf('.')).ToLower();
+            string extension = Path.GetExtension(path).ToLower();
 
             if (!Program.IsImage(extension))
             {
@@ -207,7 +211,7 @@ namespace Picturez
 
         private void SaveToolStripMenuItemClick(object sender, EventArgs e)
         {
-            image.Save(path, image.RawFormat);
+            image.Save(path, format);
             isImageEdited = false;
             Text = Text.Replace("*", "");
         }
@@ -339,7 +343,10 @@ namespace Picturez
                 return;
             }
             RotateBilinear r = new RotateBilinear((3600 - this.Current.Rotation) / 10.0, false);
-            ProcessImage(r.Apply(NewBitmapFromPath()));
+            using (Bitmap source = NewBitmapFromPath())
+            {
+                ProcessImage(r.Apply(source));
+            }
         }
 
         private void RotationNumericUpDownKeyUp(object sender, KeyEventArgs e)
@@ -424,7 +431,9 @@ namespace Picturez
 
         private Bitmap NewBitmapFromPath()
         {
-            var newImage = new Bitmap(path);
+            //from a copy in memory: the file stays free to be saved over
+            var newImage = new Bitmap(new MemoryStream(File.ReadAllBytes(path)));
+            format = newImage.RawFormat;
             if (newImage.PixelFormat == PixelFormat.Format32bppRgb ||
                 newImage.PixelFormat == PixelFormat.Format32bppArgb)
             {
@@ -439,9 +448,9 @@ namespace Picturez
         private void ResetSlidersAndValues()
         {
             imageCut.MoveSlider(-imageCut.LeftPosition, Slider.Left);
-            imageCut.MoveSlider(imageCut.Width - imageCut.RightPosition, Slider.Right);
+            imageCut.MoveSlider(imageCut.OriginalWidth - imageCut.RightPosition, Slider.Right);
             imageCut.MoveSlider(-imageCut.TopPosition, Slider.Top);
-            imageCut.MoveSlider(imageCut.Height - imageCut.BottomPosition, Slider.Bottom);
+            imageCut.MoveSlider(imageCut.OriginalHeight - imageCut.BottomPosition, Slider.Bottom);
         }
 
         /// <summary>

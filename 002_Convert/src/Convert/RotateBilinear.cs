@@ -40,6 +40,10 @@ namespace Picturez {
             double newCy = (newHeight - 1) / 2.0;
 
             Bitmap result = new Bitmap(newWidth, newHeight, format);
+            if (format == PixelFormat.Format8bppIndexed) {
+                //the indices keep their meaning only with the source's colours
+                result.Palette = source.Palette;
+            }
             BitmapData sourceData = source.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.ReadOnly, format);
             BitmapData resultData = result.LockBits(new Rectangle(0, 0, newWidth, newHeight), ImageLockMode.WriteOnly, format);
             int sourceStride = sourceData.Stride;
