@@ -53,7 +53,7 @@ namespace Picturez {
 
             //check for updates
             updater = new AutoUpdater(Program.OptionsFile,
-                "http://updates.example/updates/Picturez/update.csv", Program.ProgramPath, Program.ProgramExe);
+                "https://updates.example/updates/Picturez/update.csv", Program.ProgramPath, Program.ProgramExe);
             updater.OnCheckUpdateEvent += UpdateAvailable;
             updater.CheckUpdateAsThread();
 
@@ -65,7 +65,7 @@ namespace Picturez {
 
         //opens the image-cutting form of the doubleclicked image
         private void ImagesKryptonListBoxMouseDoubleClick(object sender, MouseEventArgs e) {
-            if (ImagesKryptonListBox.Items.Count == 0) {
+            if (ImagesKryptonListBox.Items.Count == 0 || ImagesKryptonListBox.SelectedIndex < 0) {
                 return;
             }
             ImageCutForm form = new ImageCutForm(images[ImagesKryptonListBox.SelectedIndex]);
@@ -634,7 +634,7 @@ namespace Picturez {
                     }
                     break;
             }
-            return false;
+            return base.ProcessDialogKey(keyData);
         }
 
         //remove all selected images
@@ -734,9 +734,9 @@ namespace Picturez {
                                     pipeStrings.Add(temp);
                                 }
                             }
-                            //add the images
+                            //add the images (on the thread of the window, that owns its controls)
                             try {
-                                AddImages(pipeStrings);
+                                Invoke((MethodInvoker)delegate { AddImages(pipeStrings); });
                             }
                             catch (Exception e) {
                                 //show a error box if something bad happend (TestedText: unknown thread-problem that throw exception and kills operation)
@@ -746,6 +746,9 @@ namespace Picturez {
                         }
                     }
                 }
+            }
+            catch (ThreadAbortException) {
+                //the window closes (MainFormFormClosing): no error to show
             }
             catch (Exception e) {
                 //show the shortend exception msg
