@@ -27,7 +27,7 @@ namespace Picturez {
         public static void Main(string[] args) {
             //started elevated by VistaSecurity: install the update and start the new version
             if (args.Length == 1 && args[0] == "update") {
-                new AutoUpdater(OptionsFile, "http://updates.example/updates/Picturez/update.csv",
+                new AutoUpdater(OptionsFile, "https://updates.example/updates/Picturez/update.csv",
                                 ProgramPath, ProgramExe).InstallUpdate();
                 Process.Start(ProgramExe);
                 return;
