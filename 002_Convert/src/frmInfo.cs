@@ -132,7 +132,7 @@ namespace Picturez
         /// <param name="e">Die Argumente des Events</param>
         void LinkLabelWebsiteLinkClicked(object sender, EventArgs e)
         {
-            Process.Start(linkLabelWebsite.Text);
+            Process.Start(linkLabelWebsite.Text)?.Dispose();
         }
 
         /// <summary>

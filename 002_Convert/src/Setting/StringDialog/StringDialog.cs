@@ -35,13 +35,19 @@ namespace Picturez
         public static DialogResult Show(ref string s, string caption, string label, string textbox = "",
         string okButton = "OK", string cancelButton = "Cancel")
         {
-            StringDialog dialog = new StringDialog(caption, label, okButton, cancelButton, textbox);
-            return GetDialogResult(dialog, ref s);
+            using (StringDialog dialog = new StringDialog(caption, label, okButton, cancelButton, textbox))
+            {
+                return GetDialogResult(dialog, ref s);
+            }
         }
 
         private static DialogResult GetDialogResult(StringDialog dialog, ref string s)
         {
-            dialog.textbox.Text = s;
+            //the default text, if the caller gave one, else the string itself
+            if (dialog.textbox.Text == "")
+            {
+                dialog.textbox.Text = s;
+            }
             DialogResult result = dialog.ShowDialog();
             if (result == DialogResult.OK)
             {
