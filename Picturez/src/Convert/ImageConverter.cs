@@ -50,8 +50,8 @@ namespace Picturez {
             return Core(imageFile, imageFile, overwrite, (int)newWidth, (int)newHeight, format, jpegQuality, false, highquality);
         }
 
-        public static bool ConvertTo(ImageFormat format, string imageFile, bool overwrite, byte jpegQuality, int width, int height, bool correctForge, bool highquality) {
-            return Core(imageFile, imageFile, overwrite, width, height, format, jpegQuality, correctForge, highquality);
+        public static bool ConvertTo(ImageFormat format, string imageFile, bool overwrite, byte jpegQuality, int width, int height, bool cropToRatio, bool highquality) {
+            return Core(imageFile, imageFile, overwrite, width, height, format, jpegQuality, cropToRatio, highquality);
         }
 
         public static bool ConvertTo(ImageFormat format, string originalFile, string newFile, byte jpegQuality, bool deleteOriginal, bool highquality) {
@@ -64,8 +64,8 @@ namespace Picturez {
             return Core(originalFile, newFile, deleteOriginal, (int)newWidth, (int)newHeight, format, jpegQuality, false, highquality);
         }
 
-        public static bool ConvertTo(ImageFormat format, string originalFile, string newFile, byte quality, int width, int height, bool correctForge, bool deleteOriginal, bool highquality) {
-            return Core(originalFile, newFile, deleteOriginal, width, height, format, quality, correctForge, highquality);
+        public static bool ConvertTo(ImageFormat format, string originalFile, string newFile, byte quality, int width, int height, bool cropToRatio, bool deleteOriginal, bool highquality) {
+            return Core(originalFile, newFile, deleteOriginal, width, height, format, quality, cropToRatio, highquality);
         }
 
         /// <summary>
@@ -87,9 +87,9 @@ namespace Picturez {
         #region Private Members
 
         private static void CalcBiggerSideLength(string imageFile, int biggerSideLength, out float w, out float h) {
-            Bitmap prop = new Bitmap(imageFile);
-            w = prop.Width;
-            h = prop.Height;
+            Bitmap image = new Bitmap(imageFile);
+            w = image.Width;
+            h = image.Height;
             float k = w / h;
             if (w > h) {
                 w = biggerSideLength;
@@ -98,7 +98,7 @@ namespace Picturez {
                 h = biggerSideLength;
                 w = h * k;
             }
-            prop.Dispose();
+            image.Dispose();
         }
 
         private static Bitmap ARGBTo8Bit(Bitmap source) {
@@ -158,7 +158,7 @@ namespace Picturez {
             return dst;
         }
 
-        private static bool Core(string originalFile, string newFile, bool overwrite, int width, int height, ImageFormat format, byte quality, bool correctForge, bool highquality) {
+        private static bool Core(string originalFile, string newFile, bool overwrite, int width, int height, ImageFormat format, byte quality, bool cropToRatio, bool highquality) {
             try {
                 using (Bitmap original = new Bitmap(originalFile)) {
                     PropertyItem[] propItems = original.PropertyItems;
@@ -168,42 +168,42 @@ namespace Picturez {
                         height = original.Height;
                     }
 
-                    float newRatio = (float)width / (float)height;
+                    float newRatio = (float)width / height;
 
-                    float OldHeight = original.Height;
-                    float OldWidth = original.Width;
+                    float oldHeight = original.Height;
+                    float oldWidth = original.Width;
                     float cropX = 0;
                     float cropY = 0;
-                    float cropWidth = OldWidth;
-                    float cropHeight = OldHeight;
+                    float cropWidth = oldWidth;
+                    float cropHeight = oldHeight;
 
-                    if (correctForge) {
-                        if (OldWidth / OldHeight > newRatio) {
-                            cropWidth = OldHeight * newRatio;
-                            cropX = (OldWidth - cropWidth) / 2;
+                    if (cropToRatio) {
+                        if (oldWidth / oldHeight > newRatio) {
+                            cropWidth = oldHeight * newRatio;
+                            cropX = (oldWidth - cropWidth) / 2;
                         }
-                        else if (OldWidth / OldHeight <= newRatio) {
-                            cropHeight = OldWidth / newRatio;
-                            cropY = (OldHeight - cropHeight) / 2;
+                        else if (oldWidth / oldHeight <= newRatio) {
+                            cropHeight = oldWidth / newRatio;
+                            cropY = (oldHeight - cropHeight) / 2;
                         }
                     }
 
                     RectangleF cropArea = new RectangleF(cropX, cropY, cropWidth, cropHeight);
-                    Bitmap la2 = original.Clone(cropArea, original.PixelFormat);
+                    Bitmap converted = original.Clone(cropArea, original.PixelFormat);
 
                     original.Dispose();
 
-                    if (IsColorImage(la2.PixelFormat)) {
+                    if (IsColorImage(converted.PixelFormat)) {
                         // create new image with desired size and same pixel format as source
-                        using (Bitmap cropped = la2) {
-                            la2 = CloneBitmap(cropped, width, height, cropped.PixelFormat, highquality);
+                        using (Bitmap cropped = converted) {
+                            converted = CloneBitmap(cropped, width, height, cropped.PixelFormat, highquality);
                         }
                     }
                     else {
-                        using (Bitmap cropped = la2)
+                        using (Bitmap cropped = converted)
                         using (Bitmap argb = new Bitmap(cropped))
                         using (Bitmap resized = CloneBitmap(argb, width, height, argb.PixelFormat, highquality)) {
-                            la2 = ARGBTo8Bit(resized);
+                            converted = ARGBTo8Bit(resized);
                         }
                     }
 
@@ -233,7 +233,7 @@ namespace Picturez {
 
                     foreach (PropertyItem prop in propItems) {
                         try {
-                            la2.SetPropertyItem(prop);
+                            converted.SetPropertyItem(prop);
                         }
                         catch (NotSupportedException) {
                             //libgdiplus (Mono) takes no property items on a bitmap made in memory
@@ -241,12 +241,12 @@ namespace Picturez {
                     }
                     
                     if (format == ImageFormat.Jpeg) {
-                        JpegEncoder.SaveJpeg(newFile, (Bitmap)la2, quality);
+                        JpegEncoder.SaveJpeg(newFile, converted, quality);
                     } else {
-                        la2.Save(newFile, format);
+                        converted.Save(newFile, format);
                     }
 
-                    la2.Dispose();
+                    converted.Dispose();
 
                     if (deleteOriginal) {
                         System.IO.File.Delete(originalFile);
