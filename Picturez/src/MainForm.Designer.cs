@@ -34,7 +34,7 @@ namespace Picturez {
         private KryptonLabel BiggestLengthKryptonLabel;
         private KryptonCheckBox StretchKryptonCheckBox;
         private KryptonPanel PathKryptonPanel;
-        private KryptonLabel OutputPathOverwiewryptonLabel;
+        private KryptonLabel OutputPathOverviewKryptonLabel;
         private KryptonLabel OutputPathKryptonLabel;
         private KryptonButton ChangePathKryptonButton;
         private KryptonCheckBox OriginalPathKryptonCheckBox;
@@ -82,7 +82,7 @@ namespace Picturez {
             this.ChangePathKryptonButton = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.OriginalPathKryptonCheckBox = new ComponentFactory.Krypton.Toolkit.KryptonCheckBox();
             this.OutputPathKryptonLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
-            this.OutputPathOverwiewryptonLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
+            this.OutputPathOverviewKryptonLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.SizeKryptonPanel = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
             this.PixelLabel2 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.PixelLabel1 = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
@@ -173,7 +173,7 @@ namespace Picturez {
             this.PathKryptonPanel.Controls.Add(this.ChangePathKryptonButton);
             this.PathKryptonPanel.Controls.Add(this.OriginalPathKryptonCheckBox);
             this.PathKryptonPanel.Controls.Add(this.OutputPathKryptonLabel);
-            this.PathKryptonPanel.Controls.Add(this.OutputPathOverwiewryptonLabel);
+            this.PathKryptonPanel.Controls.Add(this.OutputPathOverviewKryptonLabel);
             this.PathKryptonPanel.Location = new System.Drawing.Point(12, 362);
             this.PathKryptonPanel.Name = "PathKryptonPanel";
             this.PathKryptonPanel.PanelBackStyle = ComponentFactory.Krypton.Toolkit.PaletteBackStyle.PanelAlternate;
@@ -234,17 +234,17 @@ namespace Picturez {
             this.OutputPathKryptonLabel.Values.Image = null;
             this.OutputPathKryptonLabel.Values.Text = "OutputPathKryptonLabel";
             // 
-            // OutputPathOverwiewryptonLabel
+            // OutputPathOverviewKryptonLabel
             // 
-            this.OutputPathOverwiewryptonLabel.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.BoldControl;
-            this.OutputPathOverwiewryptonLabel.Location = new System.Drawing.Point(4, 4);
-            this.OutputPathOverwiewryptonLabel.Name = "OutputPathOverwiewryptonLabel";
-            this.OutputPathOverwiewryptonLabel.Size = new System.Drawing.Size(216, 26);
-            this.OutputPathOverwiewryptonLabel.TabIndex = 0;
-            this.OutputPathOverwiewryptonLabel.Text = "OutputPathOverwiewKryptonLabel";
-            this.OutputPathOverwiewryptonLabel.Values.ExtraText = "";
-            this.OutputPathOverwiewryptonLabel.Values.Image = null;
-            this.OutputPathOverwiewryptonLabel.Values.Text = "OutputPathOverwiewKryptonLabel";
+            this.OutputPathOverviewKryptonLabel.LabelStyle = ComponentFactory.Krypton.Toolkit.LabelStyle.BoldControl;
+            this.OutputPathOverviewKryptonLabel.Location = new System.Drawing.Point(4, 4);
+            this.OutputPathOverviewKryptonLabel.Name = "OutputPathOverviewKryptonLabel";
+            this.OutputPathOverviewKryptonLabel.Size = new System.Drawing.Size(216, 26);
+            this.OutputPathOverviewKryptonLabel.TabIndex = 0;
+            this.OutputPathOverviewKryptonLabel.Text = "OutputPathOverviewKryptonLabel";
+            this.OutputPathOverviewKryptonLabel.Values.ExtraText = "";
+            this.OutputPathOverviewKryptonLabel.Values.Image = null;
+            this.OutputPathOverviewKryptonLabel.Values.Text = "OutputPathOverviewKryptonLabel";
             // 
             // SizeKryptonPanel
             // 

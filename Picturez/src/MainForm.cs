@@ -49,7 +49,7 @@ namespace Picturez {
             ImagesKryptonListBox.ListBox.MouseDoubleClick += ImagesKryptonListBoxMouseDoubleClick;
 
             //allow drop on mainform
-            (FindForm()).AllowDrop = true;
+            AllowDrop = true;
 
             //check for updates
             updater = new AutoUpdater(Program.OptionsFile,
@@ -242,9 +242,7 @@ namespace Picturez {
 
         //show the advanced properties
         private void AdvancedToolStripMenuItemClick(object sender, EventArgs e) {
-            Point frmPos;
-            Point mPos = Location;
-            frmPos = new Point(mPos.X + Size.Width, Location.Y);
+            Point frmPos = new Point(Location.X + Size.Width, Location.Y);
 
             advancedPropertiesForm = new AdvancedPropertiesForm(frmPos, Current, language);
             advancedPropertiesForm.Show();
@@ -484,8 +482,8 @@ namespace Picturez {
 
             foreach (string image in newImages) {
                 int dotIndex = image.LastIndexOf('.');
-                string tmp = dotIndex < 0 ? "" : image.Substring(dotIndex).ToLower();
-                if (Program.IsImage(tmp)) {
+                string extension = dotIndex < 0 ? "" : image.Substring(dotIndex).ToLower();
+                if (Program.IsImage(extension)) {
                     images.Add(image);
                 }
                 else {
@@ -605,7 +603,7 @@ namespace Picturez {
             HeightKryptonLabel.Text = language.Text[08];
             BiggestLengthKryptonLabel.Text = language.Text[09];
             StretchKryptonCheckBox.Text = language.Text[10];
-            OutputPathOverwiewryptonLabel.Text = language.Text[11];
+            OutputPathOverviewKryptonLabel.Text = language.Text[11];
             OriginalPathKryptonCheckBox.Text = language.Text[12];
             ChangePathKryptonButton.Text = language.Text[13];
             OverwriteKryptonCheckBox.Text = language.Text[15];
@@ -726,12 +724,12 @@ namespace Picturez {
                             //extract the text from the pipe
                             List<string> pipeStrings = new List<string>();
                             while (true) {
-                                string temp = sr.ReadLine();
-                                if (temp == null) {
+                                string line = sr.ReadLine();
+                                if (line == null) {
                                     break;
                                 }
                                 else {
-                                    pipeStrings.Add(temp);
+                                    pipeStrings.Add(line);
                                 }
                             }
                             //add the images (on the thread of the window, that owns its controls)
@@ -739,7 +737,7 @@ namespace Picturez {
                                 Invoke((MethodInvoker)delegate { AddImages(pipeStrings); });
                             }
                             catch (Exception e) {
-                                //show a error box if something bad happend (TestedText: unknown thread-problem that throw exception and kills operation)
+                                //show a error box if something bad happend (unknown thread-problem that throw exception and kills operation)
                                 MessageBoxOk.Show("Photos could not be added (internal thread error). Please restart Picturez.\n"
                                                + " Error message: \n" + e.Message, "", true);
                             }
