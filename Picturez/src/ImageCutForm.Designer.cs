@@ -68,7 +68,7 @@ namespace Picturez
             this.mLabel_origDimension = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.mRadioButton_landscapeFormat = new ComponentFactory.Krypton.Toolkit.KryptonRadioButton();
             this.mLabel_original = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
-            this.mRadioButton_panelFormat = new ComponentFactory.Krypton.Toolkit.KryptonRadioButton();
+            this.mRadioButton_portraitFormat = new ComponentFactory.Krypton.Toolkit.KryptonRadioButton();
             this.mLabel_picDimensions = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.mLabel_cuttingHandle = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.mLabel_left = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
@@ -254,7 +254,7 @@ namespace Picturez
             this.CutOptionsPanel.Controls.Add(this.mLabel_origDimension);
             this.CutOptionsPanel.Controls.Add(this.mRadioButton_landscapeFormat);
             this.CutOptionsPanel.Controls.Add(this.mLabel_original);
-            this.CutOptionsPanel.Controls.Add(this.mRadioButton_panelFormat);
+            this.CutOptionsPanel.Controls.Add(this.mRadioButton_portraitFormat);
             this.CutOptionsPanel.Controls.Add(this.mLabel_picDimensions);
             this.CutOptionsPanel.Controls.Add(this.mLabel_cuttingHandle);
             this.CutOptionsPanel.Controls.Add(this.mLabel_left);
@@ -492,17 +492,17 @@ namespace Picturez
             this.mLabel_original.Values.Image = null;
             this.mLabel_original.Values.Text = "kryptonLabel6";
             // 
-            // mRadioButton_panelFormat
+            // mRadioButton_portraitFormat
             // 
-            this.mRadioButton_panelFormat.Enabled = false;
-            this.mRadioButton_panelFormat.Location = new System.Drawing.Point(28, 89);
-            this.mRadioButton_panelFormat.Name = "mRadioButton_panelFormat";
-            this.mRadioButton_panelFormat.Size = new System.Drawing.Size(139, 20);
-            this.mRadioButton_panelFormat.TabIndex = 5;
-            this.mRadioButton_panelFormat.Text = "kryptonRadioButton1";
-            this.mRadioButton_panelFormat.Values.ExtraText = "";
-            this.mRadioButton_panelFormat.Values.Image = null;
-            this.mRadioButton_panelFormat.Values.Text = "kryptonRadioButton1";
+            this.mRadioButton_portraitFormat.Enabled = false;
+            this.mRadioButton_portraitFormat.Location = new System.Drawing.Point(28, 89);
+            this.mRadioButton_portraitFormat.Name = "mRadioButton_portraitFormat";
+            this.mRadioButton_portraitFormat.Size = new System.Drawing.Size(139, 20);
+            this.mRadioButton_portraitFormat.TabIndex = 5;
+            this.mRadioButton_portraitFormat.Text = "kryptonRadioButton1";
+            this.mRadioButton_portraitFormat.Values.ExtraText = "";
+            this.mRadioButton_portraitFormat.Values.Image = null;
+            this.mRadioButton_portraitFormat.Values.Text = "kryptonRadioButton1";
             // 
             // mLabel_picDimensions
             // 
@@ -642,7 +642,7 @@ namespace Picturez
         private ComponentFactory.Krypton.Toolkit.KryptonLabel mLabel_origDimension;
         private ComponentFactory.Krypton.Toolkit.KryptonRadioButton mRadioButton_landscapeFormat;
         private ComponentFactory.Krypton.Toolkit.KryptonLabel mLabel_original;
-        private ComponentFactory.Krypton.Toolkit.KryptonRadioButton mRadioButton_panelFormat;
+        private ComponentFactory.Krypton.Toolkit.KryptonRadioButton mRadioButton_portraitFormat;
         private ComponentFactory.Krypton.Toolkit.KryptonLabel mLabel_picDimensions;
         private ComponentFactory.Krypton.Toolkit.KryptonLabel mLabel_cuttingHandle;
         private ComponentFactory.Krypton.Toolkit.KryptonLabel mLabel_left;

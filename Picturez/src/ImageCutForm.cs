@@ -58,7 +58,7 @@ namespace Picturez
 
         #endregion
 
-        #region Contructors
+        #region Constructors
 
         public ImageCutForm(string path)
         {
@@ -339,10 +339,10 @@ namespace Picturez
             if (Current.Rotation < 0) Current.Rotation += 3600;
             if (Current.Rotation == 0 || Current.Rotation == 3600)
             {
-                ProcessImage(this.NewBitmapFromPath());
+                ProcessImage(NewBitmapFromPath());
                 return;
             }
-            RotateBilinear r = new RotateBilinear((3600 - this.Current.Rotation) / 10.0, false);
+            RotateBilinear r = new RotateBilinear((3600 - Current.Rotation) / 10.0, false);
             using (Bitmap source = NewBitmapFromPath())
             {
                 ProcessImage(r.Apply(source));
@@ -385,12 +385,12 @@ namespace Picturez
             {
                 imageCut.Ratio = 0;
                 mRadioButton_landscapeFormat.Enabled = false;
-                mRadioButton_panelFormat.Enabled = false;
+                mRadioButton_portraitFormat.Enabled = false;
                 mButton_ratio.Enabled = false;
                 return;
             }
             mRadioButton_landscapeFormat.Enabled = true;
-            mRadioButton_panelFormat.Enabled = true;
+            mRadioButton_portraitFormat.Enabled = true;
             mButton_ratio.Enabled = true;
             string ratio = mComboBox_ratio.Text;
             float width = float.Parse(ratio.Substring(0, ratio.IndexOf(' ')));
@@ -491,7 +491,7 @@ namespace Picturez
             mLabel_cutOptions.Text = language.Text[0];
             mLabel_aspectRatio.Text = language.Text[1];
             mRadioButton_landscapeFormat.Text = language.Text[2];
-            mRadioButton_panelFormat.Text = language.Text[3];
+            mRadioButton_portraitFormat.Text = language.Text[3];
             mLabel_cuttingHandle.Text = language.Text[4];
             mLabel_left.Text = language.Text[5];
             mLabel_right.Text = language.Text[6];
@@ -591,8 +591,7 @@ namespace Picturez
         /// <returns></returns>
         private string GetToolTipTextOfFastcutToolStripMenuItems(Fastcut fc)
         {
-            string result;
-            result = language.Text[5].Substring(1) + ": " + fc.Left + NL;
+            string result = language.Text[5].Substring(1) + ": " + fc.Left + NL;
             result = result + language.Text[6].Substring(1) + ": " + fc.Right + NL;
             result = result + language.Text[7].Substring(1) + ": " + fc.Top + NL;
             result = result + language.Text[8].Substring(1) + ": " + fc.Bottom + NL;
@@ -621,7 +620,7 @@ namespace Picturez
                 case Keys.Down:
                     imageCut.MoveSelectedHorizontalSlider(1);
                     break;
-                case Keys.Shift | Keys.Back | Keys.LButton:
+                case Keys.Shift | Keys.Tab:
                     if (mComboBox_ratio.IsActive)
                     {
                         mButton_ok.Focus();
@@ -743,16 +742,14 @@ namespace Picturez
         /// <summary>
         /// Reads a byte from the config file.
         /// </summary>
-        /// <param name="pLine">Line number of the data in the config file.</param>
+        /// <param name="line">Line number of the data in the config file.</param>
         /// <returns>The byte from the config file.</returns>
-        private static byte ReadByte(int pLine)
+        private static byte ReadByte(int line)
         {
-            string buffer = IOFile.ReadLine(Program.OptionsFile, pLine);
+            string buffer = IOFile.ReadLine(Program.OptionsFile, line);
 
             buffer = buffer.Substring(buffer.IndexOf(';') + 1);
-            byte result = byte.Parse(buffer);
-
-            return result;
+            return byte.Parse(buffer);
         }
 
         #endregion
