@@ -85,14 +85,14 @@ namespace ContextMenu {
 
     // cleans registry from previous versions
     public static void RemoveOldPicturezEntries(string[] formats, string menuOption) {
-      string tmp = "nil";
+      string fileType = "nil";
       RegistryKey rk;
       foreach (string fmt in formats) {
         try {
           // get extension's HKCR folder value
           rk = Registry.ClassesRoot.OpenSubKey(fmt, false);
           if (rk != null) {
-            tmp = (string)rk.GetValue("");
+            fileType = (string)rk.GetValue("");
           }
           else {
             continue; // ignore if not exist
@@ -100,12 +100,12 @@ namespace ContextMenu {
 
           rk.Close();
           // Remove Convert & Edit With Picturez -- old Edit With Picturez
-          rk = Registry.ClassesRoot.OpenSubKey(tmp + menuOption + "\\Command");
+          rk = Registry.ClassesRoot.OpenSubKey(fileType + menuOption + "\\Command");
           if (rk != null) { // exists in reg
             rk.Close();
             // so remove
-            Registry.ClassesRoot.DeleteSubKey(tmp + menuOption + "\\Command");
-            Registry.ClassesRoot.DeleteSubKey(tmp + menuOption);
+            Registry.ClassesRoot.DeleteSubKey(fileType + menuOption + "\\Command");
+            Registry.ClassesRoot.DeleteSubKey(fileType + menuOption);
           }
 
           // Remove Convert All Pictures in Folder
@@ -113,7 +113,7 @@ namespace ContextMenu {
           Registry.ClassesRoot.DeleteSubKey("Folder\\shell\\ConvertWithPicturez", false);
         }
         catch (Exception ex) {
-          MessageBox.Show(tmp + ":\n\n" + ex);
+          MessageBox.Show(fileType + ":\n\n" + ex);
         }
       }
     }
