@@ -149,7 +149,7 @@ namespace Picturez
             this.buttonOk.Values.ImageStates.ImageCheckedPressed = null;
             this.buttonOk.Values.ImageStates.ImageCheckedTracking = null;
             this.buttonOk.Values.Text = "OK";
-            this.buttonOk.Click += new System.EventHandler(this.MButtonOkClick);
+            this.buttonOk.Click += new System.EventHandler(this.ButtonOkClick);
             // 
             // linkLabelEmail
             // 

@@ -108,7 +108,7 @@ namespace Picturez
         /// </summary>
         /// <param name="sender">Das auslösende Objekt</param>
         /// <param name="e">Die Argumente des Events</param>
-        void MButtonOkClick(object sender, EventArgs e)
+        void ButtonOkClick(object sender, EventArgs e)
         {
             Close();
         }
@@ -142,13 +142,13 @@ namespace Picturez
         /// <param name="e">Die Argumente des Events</param>
         void LinkLabelEmailLinkClicked(object sender, EventArgs e)
         {
-            using (Process parent = new Process())
+            using (Process process = new Process())
             {
-                parent.StartInfo.FileName = "mailto:" + linkLabelEmail.Text;
+                process.StartInfo.FileName = "mailto:" + linkLabelEmail.Text;
 
-                parent.StartInfo.UseShellExecute        = true;
-                parent.StartInfo.RedirectStandardOutput = false;
-                parent.Start();
+                process.StartInfo.UseShellExecute        = true;
+                process.StartInfo.RedirectStandardOutput = false;
+                process.Start();
             }
         }
 

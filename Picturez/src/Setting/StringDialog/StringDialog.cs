@@ -1,8 +1,6 @@
 using System.Windows.Forms;
-using System.Drawing;
 using System.Diagnostics;
 using ComponentFactory.Krypton.Toolkit;
-using System.Drawing.Imaging;
 
 namespace Picturez
 {
@@ -21,7 +19,7 @@ namespace Picturez
 
         #endregion DesignerElement
 
-        protected StringDialog(string caption, string label, string okButton, string cancelButton, string textbox = "")
+        protected StringDialog(string caption, string label, string okButton, string cancelButton, string defaultText = "")
         {
             InitializeComponent();
             this.watch = new Stopwatch();
@@ -30,12 +28,12 @@ namespace Picturez
             this.label.Text = label;
             this.btnOK.Text = okButton;
             this.btnCancel.Text = cancelButton;
-            this.textbox.Text = textbox;
+            this.textbox.Text = defaultText;
         }
-        public static DialogResult Show(ref string s, string caption, string label, string textbox = "",
+        public static DialogResult Show(ref string s, string caption, string label, string defaultText = "",
         string okButton = "OK", string cancelButton = "Cancel")
         {
-            using (StringDialog dialog = new StringDialog(caption, label, okButton, cancelButton, textbox))
+            using (StringDialog dialog = new StringDialog(caption, label, okButton, cancelButton, defaultText))
             {
                 return GetDialogResult(dialog, ref s);
             }
